@@ -29,5 +29,6 @@ namespace LANNOLOR.TimeSeries
 		public virtual extern bool Open();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Save();
+		public virtual extern event _ITSConnectionEvents_OnTitleChangedEventHandler OnTitleChanged;
 	}
 }

@@ -464,6 +464,16 @@ namespace LANNOLOR.TimeSeries
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Previous();
 
+        public virtual extern event _ITSItemEvents_OnChangedEventHandler OnChanged;
+        public virtual extern event _ITSItemEvents_OnCurrentTimeStepChangedEventHandler OnCurrentTimeStepChanged;
+        public virtual extern event _ITSItemEvents_OnBookmarkAddedEventHandler OnBookmarkAdded;
+        public virtual extern event _ITSItemEvents_OnBookmarkRemovedEventHandler OnBookmarkRemoved;
+        public virtual extern event _ITSItemEvents_OnBookmarkRangeAddedEventHandler OnBookmarkRangeAdded;
+        public virtual extern event _ITSItemEvents_OnBookmarkRangeRemovedEventHandler OnBookmarkRangeRemoved;
+        public virtual extern event _ITSItemEvents_OnSetDataEventHandler OnSetData;
+        public virtual extern event _ITSItemEvents_OnNameChangedEventHandler OnNameChanged;
+        public virtual extern event _ITSItemEvents_OnSetDataRangeEventHandler OnSetDataRange;
+
         #endregion Public Methods
     }
 }

@@ -163,6 +163,14 @@ namespace LANNOLOR.TimeSeries
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetMilliseconds(short Milliseconds, bool Reset);
+
+		public virtual extern event _ITSTimeEvents_OnTimeStepRemovedEventHandler OnTimeStepRemoved;
+		public virtual extern event _ITSTimeEvents_OnTimeStepRangeRemovedEventHandler OnTimeStepRangeRemoved;
+		public virtual extern event _ITSTimeEvents_OnTimeStepsInsertedEventHandler OnTimeStepsInserted;
+		public virtual extern event _ITSTimeEvents_OnSetTimeEventHandler OnSetTime;
+		public virtual extern event _ITSTimeEvents_OnTimeTypeChangedEventHandler OnTimeTypeChanged;
+		public virtual extern event _ITSTimeEvents_OnTimeChangedEventHandler OnTimeChanged;
+		public virtual extern event _ITSTimeEvents_OnSetTimeRangeEventHandler OnSetTimeRange;
 	}
 
     /// <summary>

@@ -345,5 +345,9 @@ namespace LANNOLOR.TimeSeries {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void GetItemPropertiesDlg([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LANNOLOR.TimeSeries.CTSItemPropDlg pVal);
+
+        public virtual extern event LANNOLOR.TimeSeries._ITSObjectEvents_OnItemRemovedEventHandler OnItemRemoved;
+        public virtual extern event LANNOLOR.TimeSeries._ITSObjectEvents_OnItemAddedEventHandler OnItemAdded;
+        public virtual extern event LANNOLOR.TimeSeries._ITSObjectEvents_OnDeleteValueChangedEventHandler OnDeleteValueChanged;
     }
 }

@@ -458,6 +458,78 @@ namespace LANNOLOR.TimeSeries
             }
         }
         /// <summary>
+        /// The interface's events, each handed to its add and remove method above.
+        /// </summary>
+        event _ITSItemEvents_OnChangedEventHandler _ITSItemEvents_Event.OnChanged
+        {
+            add { add_OnChanged(value); }
+            remove { remove_OnChanged(value); }
+        }
+        event _ITSItemEvents_OnCurrentTimeStepChangedEventHandler _ITSItemEvents_Event.OnCurrentTimeStepChanged
+        {
+            add { add_OnCurrentTimeStepChanged(value); }
+            remove { remove_OnCurrentTimeStepChanged(value); }
+        }
+        event _ITSItemEvents_OnBookmarkAddedEventHandler _ITSItemEvents_Event.OnBookmarkAdded
+        {
+            add { add_OnBookmarkAdded(value); }
+            remove { remove_OnBookmarkAdded(value); }
+        }
+        event _ITSItemEvents_OnBookmarkRemovedEventHandler _ITSItemEvents_Event.OnBookmarkRemoved
+        {
+            add { add_OnBookmarkRemoved(value); }
+            remove { remove_OnBookmarkRemoved(value); }
+        }
+        event _ITSItemEvents_OnBookmarkRangeAddedEventHandler _ITSItemEvents_Event.OnBookmarkRangeAdded
+        {
+            add { add_OnBookmarkRangeAdded(value); }
+            remove { remove_OnBookmarkRangeAdded(value); }
+        }
+        event _ITSItemEvents_OnBookmarkRangeRemovedEventHandler _ITSItemEvents_Event.OnBookmarkRangeRemoved
+        {
+            add { add_OnBookmarkRangeRemoved(value); }
+            remove { remove_OnBookmarkRangeRemoved(value); }
+        }
+        event _ITSItemEvents_OnSetDataEventHandler _ITSItemEvents_Event.OnSetData
+        {
+            add { add_OnSetData(value); }
+            remove { remove_OnSetData(value); }
+        }
+        event _ITSItemEvents_OnNameChangedEventHandler _ITSItemEvents_Event.OnNameChanged
+        {
+            add { add_OnNameChanged(value); }
+            remove { remove_OnNameChanged(value); }
+        }
+        event _ITSItemEvents_OnSetDataRangeEventHandler _ITSItemEvents_Event.OnSetDataRange
+        {
+            add { add_OnSetDataRange(value); }
+            remove { remove_OnSetDataRange(value); }
+        }
+        /// <summary>
+        /// Counterpart of Init: unadvises every sink still in the list, releases the connection
+        /// point and clears both fields. As a finalizer, it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_ITSItemEvents_SinkHelper helper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+        /// <summary>
         /// The container must implement IConnectionPointContainer, or the cast throws here. Nothing
         /// is advised until the first handler is added.
         /// </summary>

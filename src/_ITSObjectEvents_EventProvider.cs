@@ -199,6 +199,52 @@ namespace LANNOLOR.TimeSeries
 			return ;
 		}
 		
+		event LANNOLOR.TimeSeries._ITSObjectEvents_OnItemRemovedEventHandler LANNOLOR.TimeSeries._ITSObjectEvents_Event.OnItemRemoved
+		{
+			add { add_OnItemRemoved(value); }
+			remove { remove_OnItemRemoved(value); }
+		}
+		
+		event LANNOLOR.TimeSeries._ITSObjectEvents_OnItemAddedEventHandler LANNOLOR.TimeSeries._ITSObjectEvents_Event.OnItemAdded
+		{
+			add { add_OnItemAdded(value); }
+			remove { remove_OnItemAdded(value); }
+		}
+		
+		event LANNOLOR.TimeSeries._ITSObjectEvents_OnDeleteValueChangedEventHandler LANNOLOR.TimeSeries._ITSObjectEvents_Event.OnDeleteValueChanged
+		{
+			add { add_OnDeleteValueChanged(value); }
+			remove { remove_OnDeleteValueChanged(value); }
+		}
+		
+		/// <summary>
+		/// Counterpart of Init: unadvises every sink still in the list, releases the connection
+		/// point and clears both fields. As a finalizer, it lets no exception out.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (LANNOLOR.TimeSeries._ITSObjectEvents_SinkHelper TSObject_SinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(TSObject_SinkHelper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+			return ;
+		}
+		
 		public _ITSObjectEvents_EventProvider(object ConnectionPointContainerObj)
 		{
 			// The source object is held only weakly, so this provider does not keep it alive. A
