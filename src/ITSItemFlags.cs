@@ -53,7 +53,7 @@ namespace LANNOLOR.TimeSeries
 		int CompareFlagBitwiseForCurrentTimeStep([In, MarshalAs(UnmanagedType.Struct)] object bitmask);
 		[DispId(22)]
 		[return: ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
-		uint GetFlagsPtr();
+		UIntPtr GetFlagsPtr();
 		[DispId(23)]
 		void SetFlagDataForTimeStepNrByPosNoCompress([In] int iTimeStepNr, [In, MarshalAs(UnmanagedType.Struct)] object Value);
 	}

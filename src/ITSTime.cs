@@ -40,12 +40,11 @@ namespace LANNOLOR.TimeSeries
 		[return: MarshalAs(UnmanagedType.R8)]
 		double GetEumConversionFactor([In, MarshalAs(UnmanagedType.BStr)] string EumDescriptionSource, [In, MarshalAs(UnmanagedType.BStr)] string EumDescriptionDestination);
 		/// <summary>
-		/// Hidden member returning a native pointer declared as ULONG_PTR; UInt32 holds only 32
-		/// bits of it.
+		/// Hidden member returning a native pointer declared as ULONG_PTR, held in a UIntPtr.
 		/// </summary>
 		[DispId(20), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
-		UInt32 GetTimePtr();
+		UIntPtr GetTimePtr();
 		[DispId(21)]
 		void RemoveTimeStepNr([In] int TimeStepNr);
 		/// <summary>

@@ -507,11 +507,28 @@ namespace LANNOLOR.TimeSeries
 		}
 
 		/// <summary>
-		/// This only suppresses finalization. It does not unadvise, so connections stay open until
-		/// their handlers are removed.
+		/// Unadvises every sink still in the list, releases the connection point and clears both
+		/// fields, letting no exception out, then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_ITSTimeEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -613,6 +630,23 @@ namespace LANNOLOR.TimeSeries
 
 		public void Dispose()
 		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_ITSConnectionEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -113,12 +113,12 @@ namespace LANNOLOR.TimeSeries
         [DispId(0x2b)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
-        uint GetDataPtr();
+        UIntPtr GetDataPtr();
         [DispId(0x2c)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        uint GetDeleteValuePtr();
+        UIntPtr GetDeleteValuePtr();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x1a)]
         [return: MarshalAs(UnmanagedType.Struct)]

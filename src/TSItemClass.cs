@@ -93,23 +93,22 @@ namespace LANNOLOR.TimeSeries
 
         /// <summary>
         /// Hidden from the type library, so script and late-bound callers do not see it. The return
-        /// value is a native address carried in a 32-bit uint, so it only fits a 32-bit process.
+        /// value is a native address carried in a pointer-sized UIntPtr.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x2B)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
-        public virtual extern uint GetDataPtr();
+        public virtual extern UIntPtr GetDataPtr();
 
         /// <summary>
-        /// Hidden like GetDataPtr, and also returns a native address as a 32-bit uint, so the same
-        /// process-size limit applies.
+        /// Hidden like GetDataPtr, and also returns a native address as a UIntPtr.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x2C)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
-        public virtual extern uint GetDeleteValuePtr();
+        public virtual extern UIntPtr GetDeleteValuePtr();
 
         /// <summary>
         /// Extend current item with another item.

@@ -18,7 +18,7 @@ namespace LANNOLOR.TimeSeries
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern uint GetTimePtr();
+		public virtual extern UIntPtr GetTimePtr();
 
 		/// <summary>
 		/// Returns the whole time axis as one VARIANT; the Struct marshalling means the caller

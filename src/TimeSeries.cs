@@ -228,7 +228,7 @@ namespace LANNOLOR.TimeSeries {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(22)]
         [return: System.Runtime.InteropServices.ComAliasName("LANNOLOR.TimeSeries.ULONG_PTR")]
-        public virtual extern uint GetFlagsPtr();
+        public virtual extern System.UIntPtr GetFlagsPtr();
 
         /// <summary>
         /// Differs from SetFlagDataForTimeStepNr only by skipping the compress step, as its name

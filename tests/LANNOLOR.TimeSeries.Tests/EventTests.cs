@@ -132,12 +132,22 @@ namespace LANNOLOR.TimeSeries.Tests
             _ITSObjectEvents_Event tsObject = component.Events<_ITSObjectEvents_Event>();
             tsObject.OnItemAdded += (obj, itemNr) => received.Add("object");
             tsObject.OnItemAdded += (obj, itemNr) => received.Add("object");
+            _ITSTimeEvents_Event time = component.Events<_ITSTimeEvents_Event>();
+            time.OnSetTime += obj => received.Add("time");
+            time.OnTimeChanged += (obj, timeStepNr, oldTime) => received.Add("time");
+            _ITSConnectionEvents_Event connection = component.Events<_ITSConnectionEvents_Event>();
+            connection.OnTitleChanged += (obj, oldTitle) => received.Add("connection");
 
             ((IDisposable)item).Dispose();
             ((IDisposable)tsObject).Dispose();
+            ((IDisposable)time).Dispose();
+            ((IDisposable)connection).Dispose();
             component.Raise<_ITSItemEvents>(sink => sink.OnChanged(component, 1, 0));
             component.Raise<_ITSItemEvents>(sink => sink.OnSetData(component));
             component.Raise<_ITSObjectEvents>(sink => sink.OnItemAdded(component, 1));
+            component.Raise<_ITSTimeEvents>(sink => sink.OnSetTime(component));
+            component.Raise<_ITSTimeEvents>(sink => sink.OnTimeChanged(component, 1, 0));
+            component.Raise<_ITSConnectionEvents>(sink => sink.OnTitleChanged(component, "old"));
             Assert.Empty(received);
         }
     }
