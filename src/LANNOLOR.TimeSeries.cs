@@ -676,11 +676,11 @@ namespace LANNOLOR.TimeSeries
 		//
 		// Implementation of "event OnTitleChangedEventHandler  OnTitleChanged"
 		//
-		public void OnTitleChanged(object Sender, string title)
+		public void OnTitleChanged(object Sender, string OldTitle)
 		{
 			// The null check lets the component call in before the provider has attached a
 			// delegate.
-			if (m_OnTitleChangedDelegate != null) { m_OnTitleChangedDelegate(Sender, title); }
+			if (m_OnTitleChangedDelegate != null) { m_OnTitleChangedDelegate(Sender, OldTitle); }
 		}
 
 

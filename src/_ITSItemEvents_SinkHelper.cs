@@ -28,60 +28,60 @@ namespace LANNOLOR.TimeSeries
 		/// Each sink sets only one of these delegate fields. Every other callback finds its field
 		/// null and returns.
 		/// </summary>
-		public void OnChanged(object sender, int changeType, object data)
+		public void OnChanged(object sender, int timeStepNr, object oldValue)
 		{
 			if (m_OnChangedDelegate != null)
 			{
-				m_OnChangedDelegate(sender, changeType, data);
+				m_OnChangedDelegate(sender, timeStepNr, oldValue);
 			}
 			return ;
 		}
 
-		public void OnCurrentTimeStepChanged(object sender, int timeStep)
+		public void OnCurrentTimeStepChanged(object sender, int oldCurrentTimeStep)
 		{
 			if (m_OnCurrentTimeStepChangedDelegate != null)
 			{
-				m_OnCurrentTimeStepChangedDelegate(sender, timeStep);
+				m_OnCurrentTimeStepChangedDelegate(sender, oldCurrentTimeStep);
 			}
 			return ;
 		}
 
-		public void OnBookmarkAdded(object sender, int index, int timeStep)
+		public void OnBookmarkAdded(object sender, int bookmarkNr, int timeStepNr)
 		{
 			if (m_OnBookmarkAddedDelegate != null)
 			{
-				m_OnBookmarkAddedDelegate(sender, index, timeStep);
+				m_OnBookmarkAddedDelegate(sender, bookmarkNr, timeStepNr);
 			}
 			return ;
 		}
 
-		public void OnBookmarkRemoved(object sender, int index, int timeStep)
+		public void OnBookmarkRemoved(object sender, int oldBookmarkNr, int oldTimeStepNr)
 		{
 			if (m_OnBookmarkRemovedDelegate != null)
 			{
-				m_OnBookmarkRemovedDelegate(sender, index, timeStep);
+				m_OnBookmarkRemovedDelegate(sender, oldBookmarkNr, oldTimeStepNr);
 			}
 			return ;
 		}
 
 		/// <summary>
-		/// startIndex and endIndex are forwarded exactly as received. Nothing here checks their
+		/// startTimeStepNr and endTimeStepNr are forwarded exactly as received. Nothing here checks their
 		/// order or range.
 		/// </summary>
-		public void OnBookmarkRangeAdded(object sender, int startIndex, int endIndex)
+		public void OnBookmarkRangeAdded(object sender, int startTimeStepNr, int endTimeStepNr)
 		{
 			if (m_OnBookmarkRangeAddedDelegate != null)
 			{
-				m_OnBookmarkRangeAddedDelegate(sender, startIndex, endIndex);
+				m_OnBookmarkRangeAddedDelegate(sender, startTimeStepNr, endTimeStepNr);
 			}
 			return ;
 		}
 
-		public void OnBookmarkRangeRemoved(object sender, int startIndex, int endIndex)
+		public void OnBookmarkRangeRemoved(object sender, int oldStartTimeStepNr, int oldEndTimeStepNr)
 		{
 			if (m_OnBookmarkRangeRemovedDelegate != null)
 			{
-				m_OnBookmarkRangeRemovedDelegate(sender, startIndex, endIndex);
+				m_OnBookmarkRangeRemovedDelegate(sender, oldStartTimeStepNr, oldEndTimeStepNr);
 			}
 			return ;
 		}
@@ -95,11 +95,11 @@ namespace LANNOLOR.TimeSeries
 			return ;
 		}
 
-		public void OnNameChanged(object sender, string name)
+		public void OnNameChanged(object sender, string previousName)
 		{
 			if (m_OnNameChangedDelegate != null)
 			{
-				m_OnNameChangedDelegate(sender, name);
+				m_OnNameChangedDelegate(sender, previousName);
 			}
 			return ;
 		}
@@ -107,11 +107,11 @@ namespace LANNOLOR.TimeSeries
 		/// <summary>
 		/// Same pass-through as the bookmark ranges. Handlers must do their own bounds checks.
 		/// </summary>
-		public void OnSetDataRange(object sender, int startIndex, int endIndex)
+		public void OnSetDataRange(object sender, int startTimeStepNr, int endTimeStepNr)
 		{
 			if (m_OnSetDataRangeDelegate != null)
 			{
-				m_OnSetDataRangeDelegate(sender, startIndex, endIndex);
+				m_OnSetDataRangeDelegate(sender, startTimeStepNr, endTimeStepNr);
 			}
 			return ;
 		}

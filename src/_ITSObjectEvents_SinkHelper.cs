@@ -19,31 +19,31 @@ namespace LANNOLOR.TimeSeries
 		/// </summary>
 		public int m_dwCookie;
 		
-		public void OnItemRemoved(object sender, int index, object item)
+		public void OnItemRemoved(object sender, int itemNr, object item)
 		{
 			// Each sink holds one delegate. Events whose delegate field is null return without
 			// doing anything.
 			if (m_OnItemRemovedDelegate != null)
 			{
-				m_OnItemRemovedDelegate(sender, index, item);
+				m_OnItemRemovedDelegate(sender, itemNr, item);
 			}
 			return ;
 		}
 
-		public void OnItemAdded(object sender, int index)
+		public void OnItemAdded(object sender, int itemNr)
 		{
 			if (m_OnItemAddedDelegate != null)
 			{
-				m_OnItemAddedDelegate(sender, index);
+				m_OnItemAddedDelegate(sender, itemNr);
 			}
 			return ;
 		}
 
-		public void OnDeleteValueChanged(object sender, double deleteValue)
+		public void OnDeleteValueChanged(object sender, double oldDeleteValue)
 		{
 			if (m_OnDeleteValueChangedDelegate != null)
 			{
-				m_OnDeleteValueChangedDelegate(sender, deleteValue);
+				m_OnDeleteValueChangedDelegate(sender, oldDeleteValue);
 			}
 			return ;
 		}

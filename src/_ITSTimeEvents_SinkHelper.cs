@@ -42,40 +42,40 @@ namespace LANNOLOR.TimeSeries
         /// The source may call any event method on any advised sink. The null check makes events
         /// this sink was not given into no-ops.
         /// </summary>
-        public void OnTimeStepRemoved(object Sender, int TimeStep)
+        public void OnTimeStepRemoved(object Sender, int TimeStepNr)
         {
             if (m_OnTimeStepRemovedDelegate != null)
-                m_OnTimeStepRemovedDelegate(Sender, TimeStep);
+                m_OnTimeStepRemovedDelegate(Sender, TimeStepNr);
         }
-        public void OnTimeStepRangeRemoved(object Sender, int StartTimeStep, int EndTimeStep)
+        public void OnTimeStepRangeRemoved(object Sender, int StartTimeStepNr, int EndTimeStepNr)
         {
             if (m_OnTimeStepRangeRemovedDelegate != null)
-                m_OnTimeStepRangeRemovedDelegate(Sender, StartTimeStep, EndTimeStep);
+                m_OnTimeStepRangeRemovedDelegate(Sender, StartTimeStepNr, EndTimeStepNr);
         }
-        public void OnTimeStepsInserted(object Sender, int FirstTimeStepIndex, int LastTimeStepIndex)
+        public void OnTimeStepsInserted(object Sender, int TimeStepNr, int NrTimeSteps)
         {
             if (m_OnTimeStepsInsertedDelegate != null)
-                m_OnTimeStepsInsertedDelegate(Sender, FirstTimeStepIndex, LastTimeStepIndex);
+                m_OnTimeStepsInsertedDelegate(Sender, TimeStepNr, NrTimeSteps);
         }
         public void OnSetTime(object Sender)
         {
             if (m_OnSetTimeDelegate != null)
                 m_OnSetTimeDelegate(Sender);
         }
-        public void OnTimeTypeChanged(object Sender, TimeType NewTimeType)
+        public void OnTimeTypeChanged(object Sender, TimeType OldTimeType)
         {
             if (m_OnTimeTypeChangedDelegate != null)
-                m_OnTimeTypeChangedDelegate(Sender, NewTimeType);
+                m_OnTimeTypeChangedDelegate(Sender, OldTimeType);
         }
-        public void OnTimeChanged(object Sender, int TimeStepIndex, object TimeStep)
+        public void OnTimeChanged(object Sender, int TimeStepNr, object OldTimeValue)
         {
             if (m_OnTimeChangedDelegate != null)
-                m_OnTimeChangedDelegate(Sender, TimeStepIndex, TimeStep);
+                m_OnTimeChangedDelegate(Sender, TimeStepNr, OldTimeValue);
         }
-        public void OnSetTimeRange(object Sender, int FirstTimeStepIndex, int LastTimeStepIndex)
+        public void OnSetTimeRange(object Sender, int StartTimeStepNr, int EndTimeStepNr)
         {
             if (m_OnSetTimeRangeDelegate != null)
-                m_OnSetTimeRangeDelegate(Sender, FirstTimeStepIndex, LastTimeStepIndex);
+                m_OnSetTimeRangeDelegate(Sender, StartTimeStepNr, EndTimeStepNr);
         }
     }
 }
