@@ -80,10 +80,10 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
+						int count = m_aEventSinkHelpers.Count;
 						// The count is read once. This is sound only because the loop leaves with
 						// break right after the first RemoveAt.
-						for (int i = 0; i < localeln; ++i)
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSTimeEvents_SinkHelper sinkHelper = ((_ITSTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnTimeStepRemovedDelegate;
@@ -151,8 +151,8 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
-						for (int i = 0; i < localeln; ++i)
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSTimeEvents_SinkHelper sinkHelper = ((_ITSTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnTimeStepRangeRemovedDelegate;
@@ -214,8 +214,8 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
-						for (int i = 0; i < localeln; ++i)
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSTimeEvents_SinkHelper sinkHelper = ((_ITSTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnTimeStepsInsertedDelegate;
@@ -277,8 +277,8 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
-						for (int i = 0; i < localeln; ++i)
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSTimeEvents_SinkHelper sinkHelper = ((_ITSTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnSetTimeDelegate;
@@ -340,8 +340,8 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
-						for (int i = 0; i < localeln; ++i)
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSTimeEvents_SinkHelper sinkHelper = ((_ITSTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnTimeTypeChangedDelegate;
@@ -403,8 +403,8 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
-						for (int i = 0; i < localeln; ++i)
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSTimeEvents_SinkHelper sinkHelper = ((_ITSTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnTimeChangedDelegate;
@@ -466,8 +466,8 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
-						for (int i = 0; i < localeln; ++i)
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSTimeEvents_SinkHelper sinkHelper = ((_ITSTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnSetTimeRangeDelegate;
@@ -593,8 +593,8 @@ namespace LANNOLOR.TimeSeries
 					if (m_aEventSinkHelpers != null)
 					{
 						
-						int localeln = m_aEventSinkHelpers.Count;
-						for (int i = 0; i < localeln; ++i)
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; ++i)
 						{
 							_ITSConnectionEvents_SinkHelper sinkHelper = ((_ITSConnectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 							Delegate d = sinkHelper.m_OnTitleChangedDelegate;

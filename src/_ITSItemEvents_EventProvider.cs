@@ -26,9 +26,9 @@ namespace LANNOLOR.TimeSeries
             IConnectionPoint tmp_ConnectionPoint = null;
             // Interface ID of the outgoing event interface. Advise only accepts a sink that
             // implements the interface this ID names.
-            Guid MyGuid = new Guid(0x0ea4e361, 0xb4c3, 0x4068, 0x9a, 0x46, 0x60, 0xd7, 0x9e, 0x37, 0x5d, 0x48);
+            Guid IID__ITSItemEvents = new Guid(0x0ea4e361, 0xb4c3, 0x4068, 0x9a, 0x46, 0x60, 0xd7, 0x9e, 0x37, 0x5d, 0x48);
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).
-                FindConnectionPoint(ref MyGuid, out tmp_ConnectionPoint);
+                FindConnectionPoint(ref IID__ITSItemEvents, out tmp_ConnectionPoint);
             m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
             // A fresh list each time the connection point is acquired, so nothing is left over
             // from before the last release.

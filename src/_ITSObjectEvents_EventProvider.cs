@@ -25,8 +25,8 @@ namespace LANNOLOR.TimeSeries
 		{
 			IConnectionPoint pCP;
 			// Interface ID used to look up the connection point for the outgoing event interface.
-			System.Guid IID_DApp = new System.Guid(new byte[] { 117, 10, 236, 231, 75, 163, 220, 72, 138, 80, 72, 235, 87, 142, 44, 51 });
-			((IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_DApp, out pCP);
+			System.Guid IID__ITSObjectEvents = new System.Guid(new byte[] { 117, 10, 236, 231, 75, 163, 220, 72, 138, 80, 72, 235, 87, 142, 44, 51 });
+			((IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID__ITSObjectEvents, out pCP);
 			m_ConnectionPoint = (IConnectionPoint) pCP;
 			m_aEventSinkHelpers = new ArrayList();
 			return ;
