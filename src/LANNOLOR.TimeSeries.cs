@@ -30,7 +30,7 @@ namespace LANNOLOR.TimeSeries
 			// The connection point is looked up lazily, on the first add or on the first add after
 			// the last handler was removed. That lookup happens under the caller's lock.
 			cpointcontainer.FindConnectionPoint(ref tmpEventGuid, out cpoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cpoint;
+			m_ConnectionPoint = cpoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		// Implementation of "event OnTimeStepRemovedEventHandler  OnTimeStepRemoved"
@@ -552,7 +552,7 @@ namespace LANNOLOR.TimeSeries
 			System.Runtime.InteropServices.ComTypes.IConnectionPointContainer cpointcontainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target;
 			Guid tmpEventGuid = new Guid(new byte[] { 69, 149, 115, 32, 114, 146, 168, 77, 143, 106, 92, 201, 218, 63, 228, 161 });
 			cpointcontainer.FindConnectionPoint(ref tmpEventGuid, out cpoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cpoint;
+			m_ConnectionPoint = cpoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		// Implementation of "event OnTitleChangedEventHandler  OnTitleChanged"
@@ -892,8 +892,3 @@ namespace LANNOLOR.TimeSeries
 		Recycle_Yearly = 1,
 	}
 }
-
-
-
-
-#pragma warning restore 1591

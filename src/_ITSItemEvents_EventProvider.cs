@@ -29,7 +29,7 @@ namespace LANNOLOR.TimeSeries
             Guid IID__ITSItemEvents = new Guid(0x0ea4e361, 0xb4c3, 0x4068, 0x9a, 0x46, 0x60, 0xd7, 0x9e, 0x37, 0x5d, 0x48);
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).
                 FindConnectionPoint(ref IID__ITSItemEvents, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             // A fresh list each time the connection point is acquired, so nothing is left over
             // from before the last release.
             m_aEventSinkHelpers = new ArrayList();
@@ -78,7 +78,7 @@ namespace LANNOLOR.TimeSeries
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate equality compares target and method, so a new delegate instance
                         // for the same method still matches.
-                        if ((helper.m_OnChangedDelegate != null) && (helper.m_OnChangedDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnChangedDelegate != null) && (helper.m_OnChangedDelegate.Equals(handler)))
                         {
                             // The sink leaves the list before Unadvise. The loop stops right after
                             // because count is out of date once an item is removed.
@@ -130,7 +130,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnCurrentTimeStepChangedDelegate != null) && (helper.m_OnCurrentTimeStepChangedDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnCurrentTimeStepChangedDelegate != null) && (helper.m_OnCurrentTimeStepChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -177,7 +177,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnBookmarkAddedDelegate != null) && (helper.m_OnBookmarkAddedDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnBookmarkAddedDelegate != null) && (helper.m_OnBookmarkAddedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -221,7 +221,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnBookmarkRemovedDelegate != null) && (helper.m_OnBookmarkRemovedDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnBookmarkRemovedDelegate != null) && (helper.m_OnBookmarkRemovedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -265,7 +265,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnBookmarkRangeAddedDelegate != null) && (helper.m_OnBookmarkRangeAddedDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnBookmarkRangeAddedDelegate != null) && (helper.m_OnBookmarkRangeAddedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -309,7 +309,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnBookmarkRangeRemovedDelegate != null) && (helper.m_OnBookmarkRangeRemovedDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnBookmarkRangeRemovedDelegate != null) && (helper.m_OnBookmarkRangeRemovedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -353,7 +353,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnSetDataDelegate != null) && (helper.m_OnSetDataDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnSetDataDelegate != null) && (helper.m_OnSetDataDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -397,7 +397,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnNameChangedDelegate != null) && (helper.m_OnNameChangedDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnNameChangedDelegate != null) && (helper.m_OnNameChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -441,7 +441,7 @@ namespace LANNOLOR.TimeSeries
                     for (int i = 0; i < count; i++)
                     {
                         helper = (_ITSItemEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((helper.m_OnSetDataRangeDelegate != null) && (helper.m_OnSetDataRangeDelegate.Equals((object)(handler))))
+                        if ((helper.m_OnSetDataRangeDelegate != null) && (helper.m_OnSetDataRangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(helper.m_dwCookie);

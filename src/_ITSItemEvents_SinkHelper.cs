@@ -6,7 +6,7 @@ namespace LANNOLOR.TimeSeries
 	/// Sink for _ITSItemEvents, hidden from the type library like the object-event sink. One
 	/// instance is advised per subscribed delegate.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None),TypeLibType((short) (TypeLibTypeFlags.FHidden))]
+	[ClassInterface(ClassInterfaceType.None),TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class _ITSItemEvents_SinkHelper : LANNOLOR.TimeSeries._ITSItemEvents
 	{
 
@@ -34,7 +34,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnChangedDelegate(sender, timeStepNr, oldValue);
 			}
-			return ;
 		}
 
 		public void OnCurrentTimeStepChanged(object sender, int oldCurrentTimeStep)
@@ -43,7 +42,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnCurrentTimeStepChangedDelegate(sender, oldCurrentTimeStep);
 			}
-			return ;
 		}
 
 		public void OnBookmarkAdded(object sender, int bookmarkNr, int timeStepNr)
@@ -52,7 +50,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnBookmarkAddedDelegate(sender, bookmarkNr, timeStepNr);
 			}
-			return ;
 		}
 
 		public void OnBookmarkRemoved(object sender, int oldBookmarkNr, int oldTimeStepNr)
@@ -61,7 +58,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnBookmarkRemovedDelegate(sender, oldBookmarkNr, oldTimeStepNr);
 			}
-			return ;
 		}
 
 		/// <summary>
@@ -74,7 +70,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnBookmarkRangeAddedDelegate(sender, startTimeStepNr, endTimeStepNr);
 			}
-			return ;
 		}
 
 		public void OnBookmarkRangeRemoved(object sender, int oldStartTimeStepNr, int oldEndTimeStepNr)
@@ -83,7 +78,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnBookmarkRangeRemovedDelegate(sender, oldStartTimeStepNr, oldEndTimeStepNr);
 			}
-			return ;
 		}
 
 		public void OnSetData(object sender)
@@ -92,7 +86,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnSetDataDelegate(sender);
 			}
-			return ;
 		}
 
 		public void OnNameChanged(object sender, string previousName)
@@ -101,7 +94,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnNameChangedDelegate(sender, previousName);
 			}
-			return ;
 		}
 
 		/// <summary>
@@ -113,7 +105,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnSetDataRangeDelegate(sender, startTimeStepNr, endTimeStepNr);
 			}
-			return ;
 		}
 
 		/// <summary>
@@ -132,7 +123,6 @@ namespace LANNOLOR.TimeSeries
 			m_OnSetDataDelegate = null;
 			m_OnNameChangedDelegate = null;
 			m_OnSetDataRangeDelegate = null;
-			return ;
 		}
 	}
 }

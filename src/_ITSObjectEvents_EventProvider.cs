@@ -27,9 +27,8 @@ namespace LANNOLOR.TimeSeries
 			// Interface ID used to look up the connection point for the outgoing event interface.
 			System.Guid IID__ITSObjectEvents = new System.Guid(new byte[] { 117, 10, 236, 231, 75, 163, 220, 72, 138, 80, 72, 235, 87, 142, 44, 51 });
 			((IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID__ITSObjectEvents, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
-			return ;
 		}
 		
 		public void add_OnItemRemoved(LANNOLOR.TimeSeries._ITSObjectEvents_OnItemRemovedEventHandler value)
@@ -51,7 +50,6 @@ namespace LANNOLOR.TimeSeries
 				TSObject_SinkHelper.m_OnItemRemovedDelegate = value;
 				m_aEventSinkHelpers.Add(TSObject_SinkHelper);
 			}
-			return ;
 		}
 		
 		public void remove_OnItemRemoved(LANNOLOR.TimeSeries._ITSObjectEvents_OnItemRemovedEventHandler value)
@@ -92,7 +90,6 @@ namespace LANNOLOR.TimeSeries
 					}
 				}
 			}
-			return ;
 		}
 		
 		public void add_OnItemAdded(LANNOLOR.TimeSeries._ITSObjectEvents_OnItemAddedEventHandler value)
@@ -110,7 +107,6 @@ namespace LANNOLOR.TimeSeries
 				TSObject_SinkHelper.m_OnItemAddedDelegate = value;
 				m_aEventSinkHelpers.Add(TSObject_SinkHelper);
 			}
-			return ;
 		}
 		
 		public void remove_OnItemAdded(LANNOLOR.TimeSeries._ITSObjectEvents_OnItemAddedEventHandler value)
@@ -144,7 +140,6 @@ namespace LANNOLOR.TimeSeries
 					}
 				}
 			}
-			return ;
 		}
 		
 		public void add_OnDeleteValueChanged(LANNOLOR.TimeSeries._ITSObjectEvents_OnDeleteValueChangedEventHandler value)
@@ -162,7 +157,6 @@ namespace LANNOLOR.TimeSeries
 				TSObject_SinkHelper.m_OnDeleteValueChangedDelegate = value;
 				m_aEventSinkHelpers.Add(TSObject_SinkHelper);
 			}
-			return ;
 		}
 		
 		public void remove_OnDeleteValueChanged(LANNOLOR.TimeSeries._ITSObjectEvents_OnDeleteValueChangedEventHandler value)
@@ -196,7 +190,6 @@ namespace LANNOLOR.TimeSeries
 					}
 				}
 			}
-			return ;
 		}
 		
 		event LANNOLOR.TimeSeries._ITSObjectEvents_OnItemRemovedEventHandler LANNOLOR.TimeSeries._ITSObjectEvents_Event.OnItemRemoved
@@ -242,7 +235,6 @@ namespace LANNOLOR.TimeSeries
 				m_ConnectionPoint = null;
 				m_aEventSinkHelpers = null;
 			}
-			return ;
 		}
 		
 		public _ITSObjectEvents_EventProvider(object ConnectionPointContainerObj)
@@ -250,14 +242,12 @@ namespace LANNOLOR.TimeSeries
 			// The source object is held only weakly, so this provider does not keep it alive. A
 			// non-null argument that is not an IConnectionPointContainer fails on this cast.
 			m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer) ConnectionPointContainerObj, false);
-			return ;
 		}
 		
 		public void Dispose()
 		{
 			Finalize();
 			System.GC.SuppressFinalize(this);
-			return ;
 		}
 	}
 }

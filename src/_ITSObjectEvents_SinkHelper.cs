@@ -7,7 +7,7 @@ namespace LANNOLOR.TimeSeries
 	/// COM reaches this sink only through _ITSObjectEvents. It is hidden from the type library and
 	/// exposes no class interface.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None),TypeLibType((short) (TypeLibTypeFlags.FHidden))]
+	[ClassInterface(ClassInterfaceType.None),TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class _ITSObjectEvents_SinkHelper : LANNOLOR.TimeSeries._ITSObjectEvents
 	{
 
@@ -27,7 +27,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnItemRemovedDelegate(sender, itemNr, item);
 			}
-			return ;
 		}
 
 		public void OnItemAdded(object sender, int itemNr)
@@ -36,7 +35,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnItemAddedDelegate(sender, itemNr);
 			}
-			return ;
 		}
 
 		public void OnDeleteValueChanged(object sender, double oldDeleteValue)
@@ -45,7 +43,6 @@ namespace LANNOLOR.TimeSeries
 			{
 				m_OnDeleteValueChangedDelegate(sender, oldDeleteValue);
 			}
-			return ;
 		}
 
 		internal _ITSObjectEvents_SinkHelper()
@@ -54,7 +51,6 @@ namespace LANNOLOR.TimeSeries
 			m_OnItemRemovedDelegate = null;
 			m_OnItemAddedDelegate = null;
 			m_OnDeleteValueChangedDelegate = null;
-			return ;
 		}
 	}
 }
